@@ -11,7 +11,7 @@ namespace WpfChartControl
     public partial class ChartParametersControl : UserControl
     {
         /// <summary>
-        /// Only the four centre and width boxes are hooked to Changed; the interval boxes are not.
+        /// Each of the six boxes raises Changed when the user edits it.
         /// </summary>
         public ChartParametersControl()
         {
@@ -20,6 +20,8 @@ namespace WpfChartControl
             upDownCenterY.Changed += upDownCenterY_Changed;
             upDownWidthX.Changed += upDownWidthX_Changed;
             upDownWidthY.Changed += upDownWidthY_Changed;
+            intervalX.Changed += () => Changed();
+            intervalY.Changed += () => Changed();
             // A width of 0 gives an axis whose minimum equals its maximum.
             upDownWidthX.minimum = 0;
             upDownWidthY.minimum = 0;
