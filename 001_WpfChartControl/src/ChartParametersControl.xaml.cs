@@ -22,7 +22,8 @@ namespace WpfChartControl
             upDownWidthY.Changed += upDownWidthY_Changed;
             intervalX.Changed += () => Changed();
             intervalY.Changed += () => Changed();
-            // A width of 0 gives an axis whose minimum equals its maximum.
+            // Widths go no lower than 0. WidthX and WidthY read a width of 0 as 1, since an axis whose
+            // minimum equals its maximum can't be drawn.
             upDownWidthX.minimum = 0;
             upDownWidthY.minimum = 0;
         }
@@ -95,7 +96,7 @@ namespace WpfChartControl
         /// </summary>
         public double WidthX
         {
-            get { return upDownWidthX.Value; }
+            get { return upDownWidthX.Value == 0 ? 1 : upDownWidthX.Value; }
             set { upDownWidthX.Value = value; }
         }
         /// <summary>
@@ -103,7 +104,7 @@ namespace WpfChartControl
         /// </summary>
         public double WidthY
         {
-            get { return upDownWidthY.Value; }
+            get { return upDownWidthY.Value == 0 ? 1 : upDownWidthY.Value; }
             set { upDownWidthY.Value = value; }
         }
         /// <summary>
