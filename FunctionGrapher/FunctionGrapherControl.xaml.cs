@@ -48,9 +48,9 @@ namespace FunctionGrapher
 			double min = chartArea.AxisX.Minimum;
 			double max = chartArea.AxisX.Maximum;
 
-			Tensors.Interpolator Li = new Tensors.Interpolator(min, max, 99);
+			Tensors.Interpolator interpolator = new Tensors.Interpolator(min, max, 99);
 
-			List<double> xs = Tensors.Interpolator.Interpolate(Li).ToList();
+			List<double> xs = Tensors.Interpolator.Interpolate(interpolator).ToList();
 			List<double> ys = RoslynEval.ScriptEval.Eval(this.txtFunction.Text, "x", xs.ToArray()).ToList();
 
 			// Points are paired by position, so ys needs one value for each sampled x.
