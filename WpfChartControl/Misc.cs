@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Doubles = Logic.Doubles;
 using Logic;
 using System.Windows.Forms.DataVisualization.Charting;
 
