@@ -108,7 +108,7 @@ namespace WpfChartControl
             set { upDownWidthY.Value = value; }
         }
         /// <summary>
-        /// chosen sampling intervals
+        /// chosen tick intervals
         /// </summary>
         public double IntervalX
         {
@@ -116,7 +116,7 @@ namespace WpfChartControl
             set { intervalX.Value = value; }
         }
         /// <summary>
-        /// chosen sampling intervals
+        /// chosen tick intervals
         /// </summary>
         public double IntervalY
         {
